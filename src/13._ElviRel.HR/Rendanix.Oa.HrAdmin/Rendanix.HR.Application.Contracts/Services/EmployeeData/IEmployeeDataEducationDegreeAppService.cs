@@ -1,0 +1,36 @@
+using System;
+using System.Threading.Tasks;
+using Rendanix.HR.Application.Contracts.Dtos.EmployeeData.Common;
+using Rendanix.HR.Application.Contracts.Dtos.EmployeeData.EmployeeDataEducationDegree;
+using Rendanix.HR.Application.Contracts.Services.EmployeeData.Common;
+using Rendanix.HR.Application.Services.EmployeeData.Common;
+using Dry.Application.Contracts.Services;
+using Dry.Core.Model;
+
+namespace Rendanix.HR.Application.Contracts.Services.EmployeeData;
+
+/// <summary>
+/// 集团应用服务接口-学位
+/// </summary>
+public interface IEmployeeDataEducationDegreeAppService : IApplicationQueryService<EmployeeDataEducationDegreeDto, EmployeeDataEducationDegreeQueryDto, EmployeeDataCreateDto<EmployeeDataEducationDegreeSaveDto>, EmployeeDataEditDto<EmployeeDataEducationDegreeSaveDto>, Guid>, IRefreshWorkService, IWriteDataCenterService
+{
+    /// <summary>
+    /// 初始化信息
+    /// </summary>
+    /// <param name="initDto"></param>
+    /// <returns></returns>
+    Task<KeyData<string, string>[]> InitAsync(EmployeeDataEducationDegreeInitDto initDto);
+
+    /// <summary>
+    /// 刷新工作年限等信息
+    /// </summary>
+    /// <param name="queryDto"></param>
+    /// <returns></returns>
+    Task RefreshWorkAsync(Dtos.Employee.EmployeeQueryDto queryDto);
+
+    /// <summary>
+    /// 刷新学位等级数据
+    /// </summary>
+    /// <returns></returns>
+    Task DictionaryItemValueRefreshAsync();
+}

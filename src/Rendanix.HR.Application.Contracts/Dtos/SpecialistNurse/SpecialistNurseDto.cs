@@ -1,0 +1,39 @@
+using Dry.Application.Contracts.Dtos;
+
+namespace Rendanix.HR.Application.Contracts.Dtos.SpecialistNurse;
+
+/// <summary>
+/// 专科护士DTO
+/// </summary>
+public class SpecialistNurseDto : IResultDto
+{
+    /// <summary>
+    /// 唯一标识
+    /// </summary>
+    public Guid Id { get; set; }
+    
+    /// <summary>
+    /// 名称
+    /// </summary>
+    public string Name { get; set; }
+    
+    /// <summary>
+    /// 级别
+    /// </summary>
+    public int Level { get; set; }
+    
+    /// <summary>
+    /// 描述
+    /// </summary>
+    public string Description { get; set; }
+    
+    /// <summary>
+    /// 是否启用
+    /// </summary>
+    public bool Enable { get; set; }
+    
+    /// <summary>
+    /// 添加时间
+    /// </summary>
+    public DateTime AddTime { get; set; }
+}
