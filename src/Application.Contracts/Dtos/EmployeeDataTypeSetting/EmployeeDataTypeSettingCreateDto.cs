@@ -1,6 +1,7 @@
 using Rendanix.HR.Domain.Shared.Enums;
 using Dry.Application.Contracts.Dtos;
 using System.ComponentModel.DataAnnotations;
+using DataType = Rendanix.HR.Domain.Shared.Enums.DataType;
 
 namespace Rendanix.HR.Application.Contracts.Dtos.EmployeeDataTypeSetting;
 public class EmployeeDataTypeSettingCreateDto: ICreateDto

@@ -1,0 +1,8 @@
+namespace Rendanix.Domain.Shared.Enums;
+
+/// <summary>
+/// 用户类型
+/// </summary>
+public enum UserType
+{
+}

@@ -1,0 +1,8 @@
+namespace Rendanix.Domain.Shared.Enums;
+
+/// <summary>
+/// 在职状态
+/// </summary>
+public enum WorkerStatus
+{
+}

@@ -1,0 +1,8 @@
+namespace Rendanix.Domain.Shared;
+
+/// <summary>
+/// 性别
+/// </summary>
+public enum Sex
+{
+}

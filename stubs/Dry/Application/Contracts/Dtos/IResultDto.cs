@@ -1,0 +1,10 @@
+// Dry 框架的替身（stand-in）：没有注册表提供 Dry 框架，这里只有契约库用到的部分。
+
+namespace Dry.Application.Contracts.Dtos;
+
+/// <summary>
+/// 结果对象标记接口
+/// </summary>
+public interface IResultDto
+{
+}

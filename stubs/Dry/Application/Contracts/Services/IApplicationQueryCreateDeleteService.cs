@@ -1,0 +1,10 @@
+// Dry 框架的替身（stand-in）：没有注册表提供 Dry 框架，这里只有契约库用到的部分。
+
+namespace Dry.Application.Contracts.Services;
+
+/// <summary>
+/// 查询、创建、删除应用服务
+/// </summary>
+public interface IApplicationQueryCreateDeleteService<TResult, TQuery, TCreate, TKey>
+{
+}
