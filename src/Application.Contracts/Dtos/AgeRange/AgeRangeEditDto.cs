@@ -4,7 +4,7 @@ using Dry.Core.Model;
 namespace Rendanix.HR.Application.Contracts.Dtos.AgeRange;
 public class AgeRangeEditDto: IEditDto
 {
-    public DryData<string> Code { get; set; } = string.Empty;
+    public DryData<string> Code { get; set; }
 
     public DryData<byte?> FromAge { get; set; }
 
