@@ -39,13 +39,13 @@ namespace Rendanix.HR.Application.Contracts.Dtos.EmployeeData.EmployeeDataJobTit
         /// 职称值
         /// </summary>
         [Required]
-        public int Level { get; set; }
+        public int? Level { get; set; }
 
         /// <summary>
         /// 获得日期
         /// </summary>
         [Required]
-        public DateTime GetDate { get; set; }
+        public DateTime? GetDate { get; set; }
 
         /// <summary>
         /// 任命时间

@@ -1,4 +1,5 @@
 using Rendanix.HR.Application.Contracts.Dtos.EmployeeData.EmployeeDataJobTitle;
+using Rendanix.HR.Application.Contracts.Dtos.EmployeeData.EmployeeDataNursingLevel;
 using static Rendanix.HR.Application.Contracts.Tests.Validation;
 
 namespace Rendanix.HR.Application.Contracts.Tests;
@@ -43,5 +44,12 @@ public class EmployeeDataInitTests
 
         Assert.Empty(Errors(dto));
         Assert.Equal(["EmployeeId"], FailingMembers(dto.Items[0]));
+    }
+
+    [Fact]
+    public void ItemsWithoutLevelOrGetDateFail()
+    {
+        Assert.Equal(["Level", "GetDate"], FailingMembers(new EmployeeDataJobTitleInitItemDto { EmployeeId = "N0001" }));
+        Assert.Equal(["Level", "GetDate"], FailingMembers(new EmployeeDataNursingLevelInitItemDto { EmployeeId = "N0001" }));
     }
 }

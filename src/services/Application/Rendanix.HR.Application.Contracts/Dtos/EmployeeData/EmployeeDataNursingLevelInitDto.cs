@@ -39,13 +39,13 @@ namespace Rendanix.HR.Application.Contracts.Dtos.EmployeeData.EmployeeDataNursin
         /// 护理级别值
         /// </summary>
         [Required]
-        public int Level { get; set; }
+        public int? Level { get; set; }
 
         /// <summary>
         /// 获得时间
         /// </summary>
         [Required]
-        public DateTime GetDate { get; set; }
+        public DateTime? GetDate { get; set; }
 
         /// <summary>
         /// 备注
